@@ -1,0 +1,6 @@
+// The game's settings.
+[System.Serializable]
+public class ConfigData {
+
+    public int adGiveGoldNum;
+}
